@@ -3662,10 +3662,10 @@ public partial class pubvar  {
 		mydic2.rankx[505] = 1;
 		mydic2.preferitems[505] = "";
 
-		i = 0;
+		i = 1;
 
-		// Scans slots 0 up to myint - 1, so index 0 is visited although the entries above start at
-		// 1. Entry 505 is visited only when myinttmp is above 505.
+		// Scans slots 1 up to myint - 1, where the entries above stand; slot 0 holds no word.
+		// Entry 505 is visited only when myinttmp is above 505.
 		while( i < myint )
 		{
 			// x selects the difficulty level, and each case keeps only the rank values listed in
@@ -3703,8 +3703,8 @@ public partial class pubvar  {
 				}
 				break;
 			case 0: 
-				// Level 0 has no rank test, so the destination matches the source index and k ends
-				// equal to myint.
+				// Level 0 has no rank test, so word i goes to slot i - 1 and k ends equal to
+				// myint - 1.
 				copyDict2Dict(i,k++);
 				break;
 			}//switch
@@ -3718,6 +3718,17 @@ public partial class pubvar  {
 		myint = k;//----------------------從此更新為進來的字數----------------------------
 
 	}//initdata
+
+	public void copyDict2Dict(int i, int k)
+	{
+		mydic.wid[k] = mydic2.wid[i];
+		mydic.engword[k] = mydic2.engword[i];
+		mydic.chnword[k] = mydic2.chnword[i];
+		mydic.fn[k] = mydic2.fn[i];
+		mydic.avoiditems[k] = mydic2.avoiditems[i];
+		mydic.rankx[k] = mydic2.rankx[i];
+		mydic.preferitems[k] = mydic2.preferitems[i];
+	}
 
 
 }

@@ -258,7 +258,15 @@ public partial class pubvar
         public string[] phone_mydic;
         public bool[] yesno;
         public int[] index_mydic2;
-        public dicwords(int[] text_mydic, int[] index_mydic, string[] wNO_mydic, string[] mymean_mydic, string[] myword_mydic, string[] myphone_mydic, string[] phone_mydic, bool[] yesno, int[] index_mydic2)
+        public int[] wid;
+        public string[] engword;
+        public string[] chnword;
+        public string[] fn;
+        public string[] avoiditems;
+        public int[] rankx;
+        public string[] preferitems;
+        public dicwords(int[] text_mydic, int[] index_mydic, string[] wNO_mydic, string[] mymean_mydic, string[] myword_mydic, string[] myphone_mydic, string[] phone_mydic, bool[] yesno, int[] index_mydic2,
+                        int[] wid, string[] engword, string[] chnword, string[] fn, string[] avoiditems, int[] rankx, string[] preferitems)
         {
             this.text_mydic = text_mydic;
             this.index_mydic = index_mydic;
@@ -269,15 +277,26 @@ public partial class pubvar
             this.phone_mydic = phone_mydic;
             this.yesno = yesno;
             this.index_mydic2 = index_mydic2;
+            this.wid = wid;
+            this.engword = engword;
+            this.chnword = chnword;
+            this.fn = fn;
+            this.avoiditems = avoiditems;
+            this.rankx = rankx;
+            this.preferitems = preferitems;
         }
     }
 
     public static dicwords mydic = new dicwords(new int[myint], new int[myint],
                                                 new string[myint], new string[myint], new string[myint],
-                                                new string[myint], new string[myint], new bool[myint], new int[myint]);
+                                                new string[myint], new string[myint], new bool[myint], new int[myint],
+                                                new int[myint], new string[myint], new string[myint], new string[myint],
+                                                new string[myint], new int[myint], new string[myint]);
     public static dicwords mydic2 = new dicwords(new int[myint], new int[myint],
                                                 new string[myint], new string[myint], new string[myint],
-                                                new string[myint], new string[myint], new bool[myint], new int[myint]);
+                                                new string[myint], new string[myint], new bool[myint], new int[myint],
+                                                new int[myint], new string[myint], new string[myint], new string[myint],
+                                                new string[myint], new int[myint], new string[myint]);
     /* 在 cs 結束 */
 
     /* 在 cs 用來選取的地方 */
@@ -455,7 +474,7 @@ public partial class pubvar
 	public static string saveRegURL = (serverBaseAddr+"/testing/regsave.php");
 	public static bool[] MydoWindow = new bool[6];
 
-	public static int myinttmp;
+	public static int myinttmp = myint;
 
 	public static int CutDict=0;
 }
