@@ -435,8 +435,8 @@ public partial class pubvar
 
     public static bool ScoreAlreadySent = false;
 
-	public static string serverBaseAddr = "http://www.examsvc-tw.example";
-	public static string serverBaseAddrSC = "http://www.examsvc-cn.example/site2";
+	public static string serverBaseAddr = "https://www.examsvc-tw.example";
+	public static string serverBaseAddrSC = "https://www.examsvc-cn.example/site2";
 	public static string HelpBaseAddr = "http://www2.examhelp.example/directions/directions2-cht.php";
 	public static string HelpBaseAddrSC = "http://www2.examhelp.example/directions/directions2-chs.php";
 	public static string serverAddr = (serverBaseAddr+"/VQScore010"); // 上傳成績存放點
