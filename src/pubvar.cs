@@ -10,7 +10,7 @@ public partial class pubvar
     public static string myTitlePath = "PVQC ICT Specialist專業級";
     public static string myTitle2 = "Information and Communication Technology";
 
-    public static int TotalNumVoc = (505);
+    public static int TotalNumVoc = 505;
 
     public static int myGrade = 56;        // 測評 型態
     public static int authBit = 8;         // 預設8,因一進來沒有認證碼,表示一般測評
@@ -334,12 +334,12 @@ public partial class pubvar
         }
     }
 
-    public static pickeditems mypick = new pickeditems(new int[(6) * mypicknum],
-                                                new int[(6) * mypicknum], new bool[(6) * mypicknum], new string[(6) * mypicknum],
-                                                new int[(6) * mypicknum], new string[(6) * mypicknum],
-                                                new int[(6) * mypicknum], new string[(6) * mypicknum],
-                                                new int[(6) * mypicknum], new string[(6) * mypicknum],
-                                                new int[(6) * mypicknum], new string[(6) * mypicknum]);
+    public static pickeditems mypick = new pickeditems(new int[6 * mypicknum],
+                                                new int[6 * mypicknum], new bool[6 * mypicknum], new string[6 * mypicknum],
+                                                new int[6 * mypicknum], new string[6 * mypicknum],
+                                                new int[6 * mypicknum], new string[6 * mypicknum],
+                                                new int[6 * mypicknum], new string[6 * mypicknum],
+                                                new int[6 * mypicknum], new string[6 * mypicknum]);
 
     /* 在 cs 結束 */
 
